@@ -32,6 +32,15 @@ links_to() {
     [ -n "$href" ] && [ "$(realpath -ms "${page%/*}/$href")" = "$2" ]
 }
 
+# rows: the fetched page's grid, a line a row, its cells joined by commas
+rows() {
+    tr -d '\r\n\t' <<< "$body" | grep -o '<tr>.*</table>' | sed 's|</tr>|\n|g; s|</td><td>|,|g; s|<[^>]*>||g' | grep .
+}
+
+customers="Alex,Mulund Blake,Mumbai Casey,Delhi Drew,Nepal Emery,Ratoli Finley,Ghatkopar"
+without_sales=$(echo CustomerName,Address; printf '%s\n' $customers)
+with_sales=$(echo CustomerName,Address,Sales; printf '%s,20\n' $customers)
+
 # The first request compiles the pages.
 for i in $(seq 90); do
     curl -sf -m 60 -o /dev/null "$base/Home/Home" && break
@@ -45,6 +54,19 @@ for home in / /Home/Home; do
     check "$home links to the customers without sales" links_to HyperLink1 /Customer/ViewCustomerWithOutSales
     check "$home links to the customers with sales" links_to HyperLink2 /Customer/ViewCustomerWithSales
 done
+
+fetch /Customer/ViewCustomerWithOutSales
+check "the customers without sales answer" [ "$status" = 200 ]
+check "the customers without sales: six, in order, with no Sales column" [ "$(rows)" = "$without_sales" ]
+check "the customers without sales link Home" links_to HyperLink1 /Home/Home
+
+fetch /Customer/ViewCustomerWithSales
+check "the customers with sales answer" [ "$status" = 200 ]
+check "the customers with sales: six, each with sales of 20" [ "$(rows)" = "$with_sales" ]
+check "the customers with sales link Home" links_to HyperLink1 /Home/Home
+
+fetch /Customer/ViewCustomerWithOutSales
+check "a second request builds a fresh list: still six customers" [ "$(rows)" = "$without_sales" ]
 
 [ $failed = 0 ] || cat start.log
 echo "$passed passed, $failed failed"
