@@ -17,7 +17,7 @@ namespace MvcApplication.Views.Customers
         {
             // The cast fails if the controller stores a different type under this key, and a
             // missing key gives a null source and an empty grid.
-            dtgWithoutSales.DataSource = (MvcApplication.Models.clsCustomers)ViewData["Customers"];
+            dtgWithoutSales.DataSource = (clsCustomers)ViewData["Customers"];
 
             dtgWithoutSales.DataBind();
         }
